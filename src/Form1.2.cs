@@ -138,7 +138,7 @@ namespace ElmeDex
             dest.Add(new XElement("indIEDest", ""));
             dest.Add(new XElement("email", c_email.Text));
             dest.Add(new XElement("apelido", nome_cliente.Text));
-            dest.Add(new XElement("id", id_eminente.Text));
+            dest.Add(new XElement("id", id_cliente.Text));
 
             arq_list.Add(dest);
 
@@ -244,6 +244,122 @@ namespace ElmeDex
             // The XML is handed over only once the whole tree is built, so a failure while
             // building it leaves any earlier file as it was.
             MD5Crypt.ler_Criptografar_salva(local, xmlDocument.ToString());
+        }
+
+        ///<summary>
+        ///Método que carrega os dados do documento salvo em XML (o inverso de salvaEmXMl)
+        ///</summary>
+        private void CarragarXml1()
+        {
+            // Same file rule as salvaEmXMl: the temporary file, or the path in txt_localSalvando.
+            string local = local_arquivos_dados + "/ORC Talvivia/arquivo temporario.solvivel";
+            if (txt_localSalvando.Text != "arquivo temporario")
+            {
+                local = txt_localSalvando.Text;
+            }
+            if (!File.Exists(local))
+            {
+                return;
+            }
+            XElement arq_list = XDocument.Parse(MD5Crypt.ler_Descriptografar_arq(local)).Element("list");
+
+            dataGridView1.Rows.Clear();
+            foreach (XElement item in arq_list.Element("itens").Elements("itens"))
+            {
+                object[] linha = new object[34];
+                for (int i = 0; i <= 24; i++)
+                {
+                    linha[i] = item.Attribute("txt" + i).Value;
+                }
+                // Cell 25 is not saved: the thumbnail is rebuilt from the image name in txt25 the
+                // way metodo_adicionar_editar_NaLista builds it. txt25 to txt32 go to cells 26 to 33.
+                System.Drawing.Bitmap img = Resources.sem_imagem;
+                if (item.Attribute("txt25").Value != "-")
+                {
+                    img = (System.Drawing.Bitmap)Resources.ResourceManager.GetObject(item.Attribute("txt25").Value);
+                }
+                linha[25] = new System.Drawing.Bitmap(img, new System.Drawing.Size(50, 50));
+                for (int i = 25; i <= 32; i++)
+                {
+                    linha[i + 1] = item.Attribute("txt" + i).Value;
+                }
+                dataGridView1.Rows.Add(linha);
+            }
+
+            // The nickname and the client name come first: choosing them in their lists loads the
+            // issuer or client from the ERP, and the saved fields below then take precedence.
+            XElement emit = arq_list.Element("emit");
+            XElement end_emit = emit.Element("enderEmitent");
+            e_apelido.Text = emit.Element("apelido").Value;
+            e_cnpj.Text = emit.Element("CNPJ").Value;
+            e_razao_social.Text = emit.Element("xNome").Value;
+            e_endereco.Text = end_emit.Element("xLgr").Value;
+            e_numero.Text = end_emit.Element("nro").Value;
+            e_compl.Text = end_emit.Element("xCpl").Value;
+            e_bairro.Text = end_emit.Element("xBairro").Value;
+            e_cod_mun.Text = end_emit.Element("cMun").Value;
+            e_municipio.Text = end_emit.Element("xMun").Value;
+            e_cuf.Text = end_emit.Element("cUF").Value;
+            e_estado.Text = end_emit.Element("UF").Value;
+            e_cep.Text = end_emit.Element("CEP").Value;
+            e_cod_pais.Text = end_emit.Element("cPais").Value;
+            e_pais.Text = end_emit.Element("xPais").Value;
+            e_fone.Text = end_emit.Element("fone").Value;
+            e_email.Text = emit.Element("email").Value;
+            id_eminente.Text = emit.Element("id").Value;
+            e_site.Text = emit.Element("site").Value;
+            e_regimeTrib.Text = emit.Element("regime").Value;
+            e_insc_mun.Text = emit.Element("IE_Mun").Value;
+            e_CNAEbox.Text = emit.Element("CNAE").Value;
+            e_IEST.Text = emit.Element("IEST").Value;
+
+            XElement dados_gerais = arq_list.Element("dados_gerais");
+            XElement dest = arq_list.Element("dest");
+            XElement end_dest = dest.Element("enderDest");
+            nome_cliente.Text = dados_gerais.Element("Cliente").Value;
+            c_cnpj.Text = dest.Element("CNPJ").Value;
+            c_razao_social.Text = dest.Element("xNome").Value;
+            c_endereco.Text = end_dest.Element("xLgr").Value;
+            c_numero.Text = end_dest.Element("nro").Value;
+            c_compl.Text = end_dest.Element("xCpl").Value;
+            c_bairro.Text = end_dest.Element("xBairro").Value;
+            c_cod_mun.Text = end_dest.Element("cMun").Value;
+            c_municipio.Text = end_dest.Element("xMun").Value;
+            c_cuf.Text = end_dest.Element("cUF").Value;
+            c_estado.Text = end_dest.Element("UF").Value;
+            c_cep.Text = end_dest.Element("CEP").Value;
+            c_cod_pais.Text = end_dest.Element("cPais").Value;
+            c_pais.Text = end_dest.Element("xPais").Value;
+            c_fone.Text = end_dest.Element("fone").Value;
+            c_email.Text = dest.Element("email").Value;
+            id_cliente.Text = dest.Element("id").Value;
+
+            n_pedido.Text = dados_gerais.Element("n_Pedido").Value;
+            Text_dataemitido.Text = dados_gerais.Element("dt_emitido").Value;
+            combo_prazoentrega.Text = dados_gerais.Element("dt_ent").Value;
+            txt_dataSaida.Text = dados_gerais.Element("dt_saida").Value;
+            combo_tbPreco.Text = dados_gerais.Element("tp_preco").Value;
+            textBox_infoadc.Text = dados_gerais.Element("textBox_infoadc").Value;
+            combo_Tipopag.Text = dados_gerais.Element("combo_Tipopag").Value;
+            combo_prazopag.Text = dados_gerais.Element("combo_prazopag").Value;
+            combo_tranport.Text = dados_gerais.Element("combo_tranport").Value;
+            combo_frete_conta.Text = dados_gerais.Element("combo_frete_conta").Value;
+            text_volumes.Text = dados_gerais.Element("text_volumes").Value;
+            text_peso.Text = dados_gerais.Element("text_peso").Value;
+
+            XElement valores = arq_list.Element("valores");
+            valor_bcST.Text = valores.Element("vBCST").Value;
+            valor_st.Text = valores.Element("vST").Value;
+            valor_totalprod.Text = valores.Element("vProd").Value;
+            valor_frete.Text = valores.Element("vFrete").Value;
+            valor_seguro.Text = valores.Element("vSeg").Value;
+            valor_desconto.Text = valores.Element("vDesc").Value;
+            valor_ipi.Text = valores.Element("vIPI").Value;
+            valor_pis.Text = valores.Element("vPIS").Value;
+            valor_confis.Text = valores.Element("vCOFINS").Value;
+            valor_despesas.Text = valores.Element("vOutro").Value;
+            Total_valores.Text = valores.Element("vNF").Value;
+            txt_TotalImpostos.Text = valores.Element("vNfSimples").Value;
         }
 
     }

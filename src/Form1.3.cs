@@ -16,57 +16,6 @@ namespace ElmeDex
 {
     public partial class Form1 : Form
     {
-        private DataGridView dataGridView1;
-        private Label txt_TotalMargemRest;
-        private Label txt_TotalAdicional;
-        private Label txt_TotalPeso;
-        private Label txt_TotalMargem40p;
-        private Label txt_TotalBruto;
-        private TextBox n_pedido;
-        private TextBox Text_dataemitido;
-        private ComboBox c_estado;
-        private ComboBox c_municipio;
-        private TextBox c_cnpj;
-        private TextBox c_fone;
-        private TextBox c_cep;
-        private TextBox c_numero;
-        private TextBox c_contato;
-        private TextBox c_endereco;
-        private TextBox c_razao_social;
-        private TextBox c_pais;
-        private TextBox c_bairro;
-        private TextBox c_email;
-        private TextBox c_emailcom;
-        private TextBox e_cnpj;
-        private TextBox e_site;
-        public TextBox e_estado;
-        public ComboBox e_apelido;
-        private TextBox e_fone;
-        private TextBox e_cep;
-        private TextBox e_numero;
-        private TextBox e_endereco;
-        private TextBox e_razao_social;
-        private TextBox e_municipio;
-        private TextBox txt_dataSaida;
-        private TextBox combo_prazoentrega;
-        private TextBox combo_Tipopag;
-        private TextBox combo_prazopag;
-        private TextBox combo_tranport;
-        private TextBox text_peso;
-        private TextBox text_volumes;
-        private TextBox textBox_infoadc;
-        private Label Total_valores;
-        private Label valor_frete;
-        private Label valor_despesas;
-        private Label valor_st;
-        private Label valor_desconto;
-        private Label valor_totalprod;
-        private ComboBox nome_cliente;
-        private Label txt_TotalMat;
-        private Label txt_TotalImpostos;
-        private string local_arquivos_dados;
-        private int prod_atual = 0;
-
         private void gerar_pdf1()
         {
             iTextSharp.text.Document doc = new iTextSharp.text.Document(iTextSharp.text.PageSize.A4);
@@ -89,7 +38,7 @@ namespace ElmeDex
             doc.AddAuthor("SolviVel");
             doc.AddHeader("Nothing", "No Header");
 
-            iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(@"B:\Users\usuario\Google Drive\Projetos e Trabalhos\Projetos Visual Studio\WindowsFormsApplication1\WindowsFormsApplication1\bin\Debug\Config\img\logo.jpg");
+            iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(Application.StartupPath + @"\Config\img\logo.jpg");
             logo.SetAbsolutePosition(69, 755);
             logo.ScaleToFit(70f, 70f);
             string URL = "http://www.oficina.example/";
@@ -97,13 +46,13 @@ namespace ElmeDex
             doc.Add(logo);
 
             System.Drawing.Bitmap imagemfigurageometrica = Properties.Resources.imgGeometricas3;
-            iTextSharp.text.Image formageometrica = iTextSharp.text.Image.GetInstance(imagemfigurageometrica, ImageFormat.Png);
+            iTextSharp.text.Image formageometrica = iTextSharp.text.Image.GetInstance((byte[])new ImageConverter().ConvertTo(imagemfigurageometrica, typeof(byte[])));
             formageometrica.ScaleToFit(168f, 168f);
             formageometrica.SetAbsolutePosition(390f, 721);
             doc.Add(formageometrica);
 
             System.Drawing.Bitmap imgBarraPedido = Properties.Resources.imgBarraPedido;
-            iTextSharp.text.Image BarraPedido = iTextSharp.text.Image.GetInstance(imgBarraPedido, ImageFormat.Png);
+            iTextSharp.text.Image BarraPedido = iTextSharp.text.Image.GetInstance((byte[])new ImageConverter().ConvertTo(imgBarraPedido, typeof(byte[])));
             BarraPedido.SetAbsolutePosition(43, 696);
             doc.Add(BarraPedido);
 
@@ -276,7 +225,7 @@ namespace ElmeDex
             }
 
             System.Drawing.Bitmap imgBarraTransporte = Properties.Resources.imgBarraTransporte;
-            iTextSharp.text.Image BarraTransporte = iTextSharp.text.Image.GetInstance(imgBarraTransporte, ImageFormat.Png);
+            iTextSharp.text.Image BarraTransporte = iTextSharp.text.Image.GetInstance((byte[])new ImageConverter().ConvertTo(imgBarraTransporte, typeof(byte[])));
             // All footer elements subtract contadorAlturaTotalPDF, so they move down together as
             // the item list grows.
             BarraTransporte.SetAbsolutePosition(43, 478 - contadorAlturaTotalPDF);
@@ -359,7 +308,7 @@ namespace ElmeDex
             cb.ShowTextAligned(Element.ALIGN_LEFT, Total_valores.Text, 445, 427 - contadorAlturaTotalPDF, 0);
 
             System.Drawing.Bitmap imgBarraFinal = Properties.Resources.imgBarraFinal;
-            iTextSharp.text.Image BarraFinal = iTextSharp.text.Image.GetInstance(imgBarraFinal, ImageFormat.Png);
+            iTextSharp.text.Image BarraFinal = iTextSharp.text.Image.GetInstance((byte[])new ImageConverter().ConvertTo(imgBarraFinal, typeof(byte[])));
             BarraFinal.SetAbsolutePosition(43, 422 - contadorAlturaTotalPDF);
             doc.Add(BarraFinal);
 
@@ -423,6 +372,15 @@ namespace ElmeDex
                 // stopped. The caller resets it after the preview closes.
                 for (; prod_atual < dataGridView1.RowCount; prod_atual++)
                 {
+                    // Coordinates are in the printer's default unit of 1/100 inch, and A4 is about
+                    // 1169 of them tall. Starting at 111 and stepping 11, a page holds 90 rows
+                    // before this limit is passed. The check comes before
+                    // drawing, so the row that does not fit opens the next page.
+                    if (posLinhaImpresso > 1100)
+                    {
+                        e.HasMorePages = true;
+                        break;
+                    }
                     g.DrawString(dataGridView1.Rows[prod_atual].Cells[1].Value.ToString(), fontePrint, System.Drawing.Brushes.Black, 100, posLinhaImpresso, sf);
                     g.DrawString(dataGridView1.Rows[prod_atual].Cells[2].Value.ToString(), fontePrint, System.Drawing.Brushes.Black, 200, posLinhaImpresso, sf);
                     g.DrawString(dataGridView1.Rows[prod_atual].Cells[3].Value.ToString(), fontePrint, System.Drawing.Brushes.Black, 350, posLinhaImpresso, sf);
@@ -432,15 +390,6 @@ namespace ElmeDex
                     g.DrawString(dataGridView1.Rows[prod_atual].Cells[7].Value.ToString(), fontePrint, System.Drawing.Brushes.Black, 760, posLinhaImpresso, sf);
 
                     posLinhaImpresso = posLinhaImpresso + 11;
-
-                    // Coordinates are in the printer's default unit of 1/100 inch, and A4 is about
-                    // 1169 of them tall. Starting at 111 and stepping 11, a page holds 90 rows
-                    // before this limit is passed.
-                    if (posLinhaImpresso > 1100)
-                    {
-                        e.HasMorePages = true;
-                        break;
-                    }
                 }
             }
         }

@@ -434,7 +434,7 @@ namespace ElmeDex
         private void excluirToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Asks for confirmation separately for each selected row.
-            foreach (DataGridViewRow item in this.dataGridView1.Rows)
+            foreach (DataGridViewRow item in this.dataGridView1.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (item.Selected)
                 {
@@ -599,6 +599,71 @@ namespace ElmeDex
                     controle.Text = "";
                 }
             }
+        }
+
+        /// <summary>
+        /// Botão para salvar o orçamento em um arquivo escolhido na pasta dos orçamentos salvos
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void botao_SalvarComo_Click(object sender, EventArgs e)
+        {
+            // The folder that Botao_listaSalvos_Click lists.
+            saveFileDialog1.InitialDirectory = Directory.CreateDirectory(local_arquivos_dados + @"\ORC Talvivia\list ORC").FullName;
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                txt_localSalvando.Text = saveFileDialog1.FileName;
+                botao_salvar_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// Botão para salvar o orçamento no arquivo atual (pergunta o arquivo enquanto for o temporario)
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void botao_salvar_Click(object sender, EventArgs e)
+        {
+            if (txt_localSalvando.Text == "arquivo temporario")
+            {
+                botao_SalvarComo_Click(sender, e);
+                return;
+            }
+            salvaEmXMl();
+            // Carregar_UltimoNumero proposes the next number from this one.
+            Properties.Settings.Default.ultimo_num = n_pedido.Text;
+            Properties.Settings.Default.Save();
+        }
+
+        /// <summary>
+        /// Botão para abrir um orçamento salvo
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void botao_CarregarOr_Click(object sender, EventArgs e)
+        {
+            openFileDialog1.InitialDirectory = Directory.CreateDirectory(local_arquivos_dados + @"\ORC Talvivia\list ORC").FullName;
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                txt_localSalvando.Text = openFileDialog1.FileName;
+                CarragarXml1();
+                calcula_total();
+            }
+        }
+
+        /// <summary>
+        /// Botão para começar um novo orçamento
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void botao_novo_Click(object sender, EventArgs e)
+        {
+            dataGridView1.Rows.Clear();
+            txt_localSalvando.Text = "arquivo temporario";
+            Botao_limpar_Click(sender, e);
+            Carregar_UltimoNumero();
+            Text_dataemitido.Text = DateTime.Now.ToString("dd/MM/yyyy");
+            calcula_total();
         }
 
         #endregion

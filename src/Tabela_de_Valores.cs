@@ -142,7 +142,7 @@ namespace ElmeDex
 
         private void excluirToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow row in dataGridView2.Rows)
+            foreach (DataGridViewRow row in dataGridView2.Rows.Cast<DataGridViewRow>().ToList())
             {
                 if (row.Selected)
                 {
