@@ -217,6 +217,8 @@ namespace ElmeDex
             this.imgNomeDerivado.Text = l_tipo.Text == "Chapas" ? "chapa" : "-";
             this.botao_dobra.Enabled = l_tipo.Text == "Chapas";
             this.botao_corte.Enabled = l_tipo.Text == "Chapas";
+            // Form1 chama este método depois de repor as opções de um item salvo (edição e duplicação).
+            atualiza_imgServAtual();
         }
 
         /// <summary>

@@ -103,6 +103,7 @@ namespace ElmeDex.Tests
             Assert.Equal(new[] { "1000", "2000", "3", "Aço", "Chapas", "True", "False", "True", "5" }, visto);
             Assert.Single(grade.Rows);
             Assert.Equal("3", grade.Rows[0].Cells[5].Value);
+            Assert.Equal("perfil_cartola", grade.Rows[0].Cells[26].Value);
             Assert.Equal("141,300", grade.Rows[0].Cells[8].Value);
             // (400,35 + 160,14 + 40,035 + 12) × 1,05 = 643,15 arredondado a 644
             Assert.Equal("644,00", grade.Rows[0].Cells[7].Value);
