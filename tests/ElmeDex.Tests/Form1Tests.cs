@@ -98,6 +98,39 @@ namespace ElmeDex.Tests
         }
 
         [Fact]
+        public void Salvar_guarda_o_numero_e_Novo_comeca_o_seguinte()
+        {
+            Form1 f = Support.NovoForm1();
+            string arquivo = Path.Combine(Support.Home, "pedido 41.solvivel");
+            Escreve(f, "txt_localSalvando", arquivo);
+            Escreve(f, "n_pedido", "41");
+            Grade(f).Rows.Add(Linha("1"));
+
+            Support.Call(f, "botao_salvar_Click", null, EventArgs.Empty);
+            Support.Call(f, "botao_novo_Click", null, EventArgs.Empty);
+
+            Assert.True(File.Exists(arquivo));
+            Assert.Equal("42", Texto(f, "n_pedido"));
+            Assert.Empty(Grade(f).Rows);
+            Assert.Equal("arquivo temporario", Texto(f, "txt_localSalvando"));
+        }
+
+        [Fact]
+        public void Excluir_remove_a_linha_confirmada()
+        {
+            Form1 f = Support.NovoForm1();
+            Grade(f).Rows.Add(Linha("1"));
+            Grade(f).Rows.Add(Linha("2"));
+            Grade(f).ClearSelection();
+            Grade(f).Rows[0].Selected = true;
+
+            Assert.Single(Support.Run(() => Support.Call(f, "excluirToolStripMenuItem_Click", null, EventArgs.Empty)));
+
+            Assert.Equal("2", Grade(f).Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+            Assert.Equal(string.Format("{0:C2}", 150.0), Texto(f, "txt_TotalBruto"));
+        }
+
+        [Fact]
         public void Lista_de_clientes_do_erp_e_cliente_escolhido()
         {
             Form1 f = Support.NovoForm1();
