@@ -111,6 +111,27 @@ namespace ElmeDex.Tests
         }
 
         [Fact]
+        public void Duplicar_abre_a_copia_no_Form2_e_adiciona_outra_linha()
+        {
+            Listas();
+            Form1 form = Support.NovoForm1();
+            Form2 f2 = Abrir(form);
+            Chapa(f2, "1000", "2000", "3", "2");
+            Support.Run(() => Support.Get<Button>(f2, "botao_dobra").PerformClick(), d => { ((Form_ServDobra)d).dobra_L.Checked = true; d.Close(); });
+            Support.Run(() => f2.botao_adicionar.PerformClick());
+            DataGridView grade = Support.Get<DataGridView>(form, "dataGridView1");
+            grade.Rows[0].Selected = true;
+
+            Support.Call(form, "DuplicarToolStripMenuItem_Click", null, EventArgs.Empty);
+            Form2 copia = Application.OpenForms.OfType<Form2>().Last();
+            Support.Run(() => copia.botao_adicionar.PerformClick());
+
+            Assert.Equal(new[] { "1", "2" }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+            int[] colunas = { 1, 2, 4, 5, 7, 9, 24, 26 };
+            Assert.Equal(colunas.Select(i => grade.Rows[0].Cells[i].Value.ToString()), colunas.Select(i => grade.Rows[1].Cells[i].Value.ToString()));
+        }
+
+        [Fact]
         public void Preco_da_tabela_pela_medida_e_acabamento_senao_pede_o_preco()
         {
             Listas();
