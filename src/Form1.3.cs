@@ -374,8 +374,8 @@ namespace ElmeDex
                 {
                     // Coordinates are in the printer's default unit of 1/100 inch, and A4 is about
                     // 1169 of them tall. Starting at 111 and stepping 11, a page holds 90 rows
-                    // before this limit is passed. The check comes before
-                    // drawing, so the row that does not fit opens the next page.
+                    // before this limit is passed. The check comes before drawing, so the row that
+                    // does not fit opens the next page.
                     if (posLinhaImpresso > 1100)
                     {
                         e.HasMorePages = true;
