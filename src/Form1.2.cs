@@ -286,8 +286,10 @@ namespace ElmeDex
                 dataGridView1.Rows.Add(linha);
             }
 
-            // The nickname and the client name come first: choosing them in their lists loads the
-            // issuer or client from the ERP, and the saved fields below then take precedence.
+            // The nickname and the client name come first: when their lists already hold them,
+            // choosing them loads the issuer or client from the ERP, and the saved fields below
+            // then take precedence. At start the client list is still empty (carrega_cliente_combo
+            // runs last in Form1_Load), so the saved client fields are all that is shown.
             XElement emit = arq_list.Element("emit");
             XElement end_emit = emit.Element("enderEmitent");
             e_apelido.Text = emit.Element("apelido").Value;

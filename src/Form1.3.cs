@@ -563,6 +563,8 @@ namespace ElmeDex
             txt_TotalAdicional.Text = string.Format("{0:C2}", adicional);
             txt_TotalImpostos.Text = string.Format("{0:C2}", imp);
             txt_TotalBruto.Text = string.Format("{0:C2}", totalBruto);
+            valor_totalprod.Text = string.Format("{0:N2}", totalBruto);
+            Total_valores.Text = string.Format("{0:N2}", totalBruto);
             // " kg" is a literal in the format, so 12.5 shows as "12.500 kg", with the culture's
             // decimal separator.
             txt_TotalPeso.Text = peso_total.ToString("0.000 kg");

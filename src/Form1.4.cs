@@ -630,9 +630,14 @@ namespace ElmeDex
                 return;
             }
             salvaEmXMl();
-            // Carregar_UltimoNumero proposes the next number from this one.
-            Properties.Settings.Default.ultimo_num = n_pedido.Text;
-            Properties.Settings.Default.Save();
+            // Carregar_UltimoNumero proposes the next number from this one, so only a whole number
+            // greater than the one already stored replaces it.
+            int numero, ultimo;
+            if (Int32.TryParse(n_pedido.Text, out numero) && (!Int32.TryParse(Properties.Settings.Default.ultimo_num, out ultimo) || numero > ultimo))
+            {
+                Properties.Settings.Default.ultimo_num = n_pedido.Text;
+                Properties.Settings.Default.Save();
+            }
         }
 
         /// <summary>

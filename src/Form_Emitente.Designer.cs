@@ -63,9 +63,9 @@ namespace ElmeDex
             // 
             // e_CNAEbox
             // 
-            this.e_CNAEbox.Location = new System.Drawing.Point(679, 153);
+            this.e_CNAEbox.Location = new System.Drawing.Point(799, 182);
             this.e_CNAEbox.Name = "e_CNAEbox";
-            this.e_CNAEbox.Size = new System.Drawing.Size(188, 20);
+            this.e_CNAEbox.Size = new System.Drawing.Size(68, 20);
             this.e_CNAEbox.TabIndex = 285;
             // 
             // label39
@@ -158,9 +158,9 @@ namespace ElmeDex
             // 
             // e_IEST
             // 
-            this.e_IEST.Location = new System.Drawing.Point(799, 182);
+            this.e_IEST.Location = new System.Drawing.Point(679, 153);
             this.e_IEST.Name = "e_IEST";
-            this.e_IEST.Size = new System.Drawing.Size(68, 20);
+            this.e_IEST.Size = new System.Drawing.Size(188, 20);
             this.e_IEST.TabIndex = 282;
             // 
             // label50

@@ -379,6 +379,7 @@ namespace ElmeDex
             this.dataGridView2.RowHeadersVisible = false;
             dataGridViewCellStyle4.BackColor = System.Drawing.Color.LightGray;
             this.dataGridView2.RowsDefaultCellStyle = dataGridViewCellStyle4;
+            this.dataGridView2.ContextMenuStrip = this.contextMenuStrip2;
             this.dataGridView2.RowTemplate.ContextMenuStrip = this.contextMenuStrip2;
             this.dataGridView2.RowTemplate.DefaultCellStyle.BackColor = System.Drawing.Color.Silver;
             this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;

@@ -3,7 +3,10 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using iTextSharp.text.pdf;
 using Xunit;
 
 namespace ElmeDex.Tests
@@ -98,19 +101,24 @@ namespace ElmeDex.Tests
         }
 
         [Fact]
-        public void Salvar_guarda_o_numero_e_Novo_comeca_o_seguinte()
+        public void Salvar_guarda_o_maior_numero_e_Novo_comeca_o_seguinte()
         {
+            Properties.Settings.Default.ultimo_num = "";
             Form1 f = Support.NovoForm1();
             string arquivo = Path.Combine(Support.Home, "pedido 41.solvivel");
             Escreve(f, "txt_localSalvando", arquivo);
-            Escreve(f, "n_pedido", "41");
             Grade(f).Rows.Add(Linha("1"));
 
-            Support.Call(f, "botao_salvar_Click", null, EventArgs.Empty);
+            // Neither a smaller number nor one that is not a whole number replaces the last one.
+            foreach (string numero in new[] { "100", "101", "100", "42A" })
+            {
+                Escreve(f, "n_pedido", numero);
+                Support.Call(f, "botao_salvar_Click", null, EventArgs.Empty);
+            }
             Support.Call(f, "botao_novo_Click", null, EventArgs.Empty);
 
             Assert.True(File.Exists(arquivo));
-            Assert.Equal("42", Texto(f, "n_pedido"));
+            Assert.Equal("102", Texto(f, "n_pedido"));
             Assert.Empty(Grade(f).Rows);
             Assert.Equal("arquivo temporario", Texto(f, "txt_localSalvando"));
         }
@@ -205,18 +213,23 @@ namespace ElmeDex.Tests
         }
 
         [Fact]
-        public void Pdf_gravado_na_pasta_do_mes_com_o_nome_do_cliente()
+        public void Pdf_gravado_na_pasta_do_mes_com_o_nome_do_cliente_e_o_total()
         {
             Form1 f = Support.NovoForm1();
             Escreve(f, "nome_cliente", "Metalúrgica Exemplo");
             Escreve(f, "n_pedido", "41");
             Escreve(f, "Text_dataemitido", "05/03/2024");
             Grade(f).Rows.Add(Linha("1"));
+            Grade(f).Rows.Add(Linha("2"));
+            Support.Call(f, "calcula_total");
 
             Support.Call(f, "gerar_pdf1");
 
             string pdf = Path.Combine(Support.Home, "ORC Talvivia", "PDF", "03 - 2024", "Metalúrgica Exemplo N41.pdf");
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+            // "Total Produtos:" and "TOTAL:" both show the quote's total.
+            string pagina = Encoding.GetEncoding(1252).GetString(new PdfReader(pdf).GetPageContent(1));
+            Assert.Equal(2, Regex.Matches(pagina, Regex.Escape("(300,00)")).Count);
         }
 
         [Fact]
