@@ -246,7 +246,7 @@ namespace ElmeDex.Tests
             Grade(f).Rows.Add(b);
             Support.Call(f, "calcula_total");
 
-            // Opening the written file is left to the desktop (xdg-open), which may refuse it here.
+            // The tests run without the shell stand-in (stubs/shell), so Mono may refuse to open the file.
             Record.Exception(() => Support.Call(f, "Botao_salvarEmTxt_Click", null, EventArgs.Empty));
 
             Assert.Equal("_Orçamento Solicitado_\n" +
