@@ -29,8 +29,9 @@ namespace ElmeDex
                 Directory.CreateDirectory(caminho_pasta);
             }
             // FileMode.Create overwrites an earlier quote with the same client name and order
-            // number. doc.Close() at the end closes the writer together with this stream.
-            iTextSharp.text.pdf.PdfWriter write = iTextSharp.text.pdf.PdfWriter.GetInstance(doc, new FileStream(caminho_pasta + "\\" + nomearquivo, FileMode.Create));
+            // number. doc.Close() closes the writer but not this stream, which is closed after it.
+            FileStream arquivoPdf = new FileStream(caminho_pasta + "\\" + nomearquivo, FileMode.Create);
+            iTextSharp.text.pdf.PdfWriter write = iTextSharp.text.pdf.PdfWriter.GetInstance(doc, arquivoPdf);
             doc.Open();
             doc.AddTitle(nome_cliente.Text + " N" + n_pedido.Text);
             doc.AddSubject("Esse PDF não pode ser editado sem autorização!");
@@ -175,8 +176,8 @@ namespace ElmeDex
                     cb.SetFontAndSize(padrao, 8);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, CODIGO, 105, posicaoYProduto, 0);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, QUANTIDADE, 142, posicaoYProduto, 0);
-                    cb.ShowTextAligned(Element.ALIGN_CENTER, UNIDADEmedida, 367, posicaoYProduto, 0);
-                    cb.ShowTextAligned(Element.ALIGN_CENTER, PRECO_UNIT, 428, posicaoYProduto, 0);
+                    cb.ShowTextAligned(Element.ALIGN_CENTER, PRECO_UNIT, 367, posicaoYProduto, 0);
+                    cb.ShowTextAligned(Element.ALIGN_CENTER, row.Cells[9].Value.ToString(), 428, posicaoYProduto, 0);
                     cb.SetFontAndSize(padrao, 6);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, PERC_IPI, 468, posicaoYProduto, 0);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, PERC_ST, 485, posicaoYProduto, 0);
@@ -211,13 +212,17 @@ namespace ElmeDex
                     {
                         // The counter moves only in steps of 9 and is checked before it grows, so
                         // it tops out at 405. That puts the final bar at 422-405=17, still on the
-                        // page. Past the limit the method returns without drawing the transport
-                        // and totals blocks.
+                        // page. Past the limit the method closes the document and deletes the
+                        // unfinished file, so the caller reports that no PDF was made.
                         if (contadorAlturaTotalPDF < 396)
                             contadorAlturaTotalPDF = contadorAlturaTotalPDF + 9 + contadorAlturaProduto;
                         else
                         {
                             MessageBox.Show("Seu Pedido tem Muitos Produtos. Passou do limite. Fale com Desenvolvedor para liberar Uma nova Pagina de pdf. Ass: Programador", "Excesso de Produtos");
+                            cb.EndText();
+                            doc.Close();
+                            arquivoPdf.Close();
+                            File.Delete(caminho_pasta + "\\" + nomearquivo);
                             return;
                         }
                     }
@@ -265,16 +270,18 @@ namespace ElmeDex
                 // more than 56 remain, so the Substring stays in range. The cut falls on a space
                 // at window index 51 to 55, otherwise at 56.
                 int posicaoeliminarTexto = text.Substring(indexStart, indexEndSub).IndexOf(" ", quantidadeLetras - 5);
+                int espacoPulado = 1;
                 if (posicaoeliminarTexto <= 0)
                 {
                     posicaoeliminarTexto = quantidadeLetras;
+                    espacoPulado = 0;
                 }
                 cb.ShowTextAligned(Element.ALIGN_LEFT, text.Substring(indexStart, posicaoeliminarTexto), 46, y, 0);
-                // One extra character is skipped past each cut, which is the space it broke on.
-                // For example, 120 characters with a space at 53 give a 53-character line and 66
-                // left for the next pass.
-                tamtext = tamtext - posicaoeliminarTexto-1;
-                indexStart = indexStart + posicaoeliminarTexto+1;
+                // A cut on a space skips that space. For example, 120 characters with a space at
+                // 53 give a 53-character line and 66 left for the next pass. A cut at 56 skips
+                // nothing.
+                tamtext = tamtext - posicaoeliminarTexto - espacoPulado;
+                indexStart = indexStart + posicaoeliminarTexto + espacoPulado;
              
                 y -= 8;
             }
@@ -316,6 +323,7 @@ namespace ElmeDex
             //fechar o stream de gravação PDF
             doc.Close();
             doc.Dispose();
+            arquivoPdf.Close();
         }
 
         /// <summary>
@@ -324,14 +332,14 @@ namespace ElmeDex
         private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             Graphics g = e.Graphics;
-            StringFormat sf = new StringFormat();
+            using StringFormat sf = new StringFormat();
             sf.Alignment = StringAlignment.Center;
-            Font fonteZero = new Font("Calibri", 7f);
-            Font fonteNormal = new Font("Calibri", 8f);
-            Font fonteMedio = new Font("Calibri", 9f);
+            using Font fonteZero = new Font("Calibri", 7f);
+            using Font fonteNormal = new Font("Calibri", 8f);
+            using Font fonteMedio = new Font("Calibri", 9f);
             Font fonteAlta = new Font("Calibri", 11f);
-            Font fonteTituloAlta1 = new Font("Calibri", 12f, System.Drawing.FontStyle.Bold);  // cabecalho
-            Font fontePersonalizada = new Font("Calibri", 8f, System.Drawing.FontStyle.Bold);
+            using Font fonteTituloAlta1 = new Font("Calibri", 12f, System.Drawing.FontStyle.Bold);  // cabecalho
+            using Font fontePersonalizada = new Font("Calibri", 8f, System.Drawing.FontStyle.Bold);
             // fontePrint is the same object as fonteAlta, and the using disposes it when the page
             // is done.
             using (Font fontePrint = fonteAlta)
@@ -369,7 +377,7 @@ namespace ElmeDex
                 int posLinhaImpresso = 111;
 
                 // prod_atual is a field, so the next PrintPage call continues from where this page
-                // stopped. The caller resets it after the preview closes.
+                // stopped. The caller resets it when each print begins and after the preview closes.
                 for (; prod_atual < dataGridView1.RowCount; prod_atual++)
                 {
                     // Coordinates are in the printer's default unit of 1/100 inch, and A4 is about
@@ -425,6 +433,9 @@ namespace ElmeDex
                     using (PrintPreviewDialog ppvw = new PrintPreviewDialog())
                     {
                         pd.PrintPage += new PrintPageEventHandler(this.printDocument1_PrintPage);
+                        // Each print, the preview's and the one started from the preview, begins at
+                        // the first item.
+                        pd.BeginPrint += (s, a) => prod_atual = 0;
                         PrinterSettings printerSettings = new PrinterSettings();
                         pd.PrinterSettings = printerSettings;
                         var sizes = printerSettings.PaperSizes.Cast<PaperSize>();

@@ -206,6 +206,7 @@ namespace ElmeDex
             {
                 metodo_adicionar_editar_NaLista(frm);
             }
+            frm.Dispose();
         }
 
         /// <summary>
@@ -424,6 +425,7 @@ namespace ElmeDex
             {
                 metodo_adicionar_editar_NaLista(frm);
             }
+            frm.Dispose();
         }
 
         /// <summary>

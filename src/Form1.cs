@@ -356,7 +356,8 @@ namespace ElmeDex
                     return;
                 }
 
-                if (clientes == null)
+                // Neither client file may exist, and then the document is still empty.
+                if (clientes.Element(nome) == null)
                 {
                     return;
                 }
@@ -725,7 +726,7 @@ namespace ElmeDex
             {
                 WebClient webClient = new WebClient();
 
-                webClient.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+                webClient.Credentials = new NetworkCredential(Properties.Settings.Default.ftp_usuario, Properties.Settings.Default.ftp_senha);
                 // The material list is downloaded to a temporary file first. If the download
                 // fails, the previous produtos.domsoft stays in place.
                 webClient.DownloadFile(u, arquiv4);

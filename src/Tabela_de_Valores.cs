@@ -321,7 +321,7 @@ namespace ElmeDex
                     Uri listMaterialUri = new Uri(listMaterialMt);
                     Uri listServicosUri = new Uri(listServicosMt);
 
-                    client.Credentials = new NetworkCredential("FTP_USER", "FTP_PASSWORD");
+                    client.Credentials = new NetworkCredential(Properties.Settings.Default.ftp_usuario, Properties.Settings.Default.ftp_senha);
                     client.UploadFile(listMaterialUri, listMaterialLocal);
                     client.UploadFile(listServicosUri, listServicosLocal);
 
@@ -350,13 +350,16 @@ namespace ElmeDex
             try
             {
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                WebClient myWebClient = new WebClient();
-                myWebClient.DownloadFile(listMaterialUri, listMaterialLocal);
-                myWebClient.DownloadFile(listServicosUri, listServicosLocal);
+                using (WebClient myWebClient = new WebClient())
+                {
+                    myWebClient.DownloadFile(listMaterialUri, listMaterialLocal);
+                    myWebClient.DownloadFile(listServicosUri, listServicosLocal);
+                }
             }
             catch (Exception x)
             {
                 MessageBox.Show("Ocorreu um erro ao baixar a lista de materiais. Tente reiniciar o programa\n\n\n" + x.ToString(), "Erro ao baixar");
+                return;
             }
 
             CarragarXml();

@@ -230,5 +230,23 @@ namespace ElmeDex.Properties
             get { return (bool)this["EdicaoCompleta"]; }
             set { this["EdicaoCompleta"] = value; }
         }
+
+        /// <summary>
+        /// Conta do FTP das listas de preços (sincronização e Tabela_de_Valores). O padrão é a
+        /// conta de sempre; uma instalação a troca no ElmeDex.exe.config (applicationSettings).
+        /// </summary>
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("FTP_USER")]
+        public string ftp_usuario
+        {
+            get { return (string)this["ftp_usuario"]; }
+        }
+
+        [ApplicationScopedSetting]
+        [DefaultSettingValue("FTP_PASSWORD")]
+        public string ftp_senha
+        {
+            get { return (string)this["ftp_senha"]; }
+        }
     }
 }

@@ -79,7 +79,7 @@ namespace ElmeDex.Tests
         {
             File.Delete(Path.Combine(Support.Home, "ORC Talvivia", "produtos.solvivel"));
             Tabela_de_Valores tabela = new Tabela_de_Valores();
-            foreach (string[] chapa in new[] { new[] { "3", "8,50" }, new[] { "5", "9,00" } })
+            foreach (string[] chapa in new[] { new[] { "3", "8,50" }, new[] { "5", "9,00" }, new[] { "6", "9,50" } })
             {
                 Support.Get<ComboBox>(tabela, "txt2").Text = "Chapas";
                 Support.Get<ComboBox>(tabela, "txt3").Text = "Aço";
@@ -93,14 +93,15 @@ namespace ElmeDex.Tests
             Assert.Equal("3", Support.Get<TextBox>(tabela, "txt6").Text);
             Support.Get<TextBox>(tabela, "txt8").Text = "8,75";
             Support.Call(tabela, "botao_AdicionarAoProdutos_Click", null, EventArgs.Empty);
-            Assert.Equal(new[] { "8,75", "9,00" }, ListaSalva().Select(e => e.Attribute("txt8").Value));
+            Assert.Equal(new[] { "8,75", "9,00", "9,50" }, ListaSalva().Select(e => e.Attribute("txt8").Value));
 
             grade.ClearSelection();
+            grade.Rows[0].Selected = true;
             grade.Rows[1].Selected = true;
             List<string> perguntas = Support.Run(() => Support.Call(tabela, "excluirToolStripMenuItem1_Click", null, EventArgs.Empty));
 
-            Assert.Single(perguntas);
-            Assert.Equal(new[] { "1" }, ListaSalva().Select(e => e.Attribute("txt0").Value));
+            Assert.Equal(2, perguntas.Count);
+            Assert.Equal(new[] { "3" }, ListaSalva().Select(e => e.Attribute("txt0").Value));
             Assert.Equal(1, new Tabela_de_Valores().Controls.OfType<DataGridView>().Single().Rows.Count);
         }
 
@@ -126,6 +127,14 @@ namespace ElmeDex.Tests
             Support.Get<TextBox>(emitente, "e_razao_social").Text = "Oficina Teste Ltda";
             Support.Get<TextBox>(emitente, "e_site").Text = "www.oficina.example";
             Support.Call(emitente, "Botao_salvar_Click", null, EventArgs.Empty);
+            // Each box sits on its caption's row, to the right of it.
+            foreach (string[] par in new[] { new[] { "CNAE", "e_CNAEbox" }, new[] { "Insc.Est. do Subst.Tributário", "e_IEST" } })
+            {
+                Label rotulo = emitente.Controls.OfType<Label>().Single(l => l.Text == par[0]);
+                TextBox caixa = Support.Get<TextBox>(emitente, par[1]);
+                Assert.InRange(rotulo.Top - caixa.Top, 0, caixa.Height);
+                Assert.True(caixa.Left > rotulo.Left);
+            }
 
             Assert.Equal("Oficina Teste Ltda", Support.Get<TextBox>(new Form_Emitente(), "e_razao_social").Text);
             Form1 form = Support.NovoForm1();

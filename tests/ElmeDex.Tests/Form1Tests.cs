@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -124,17 +125,19 @@ namespace ElmeDex.Tests
         }
 
         [Fact]
-        public void Excluir_remove_a_linha_confirmada()
+        public void Excluir_remove_as_linhas_confirmadas()
         {
             Form1 f = Support.NovoForm1();
             Grade(f).Rows.Add(Linha("1"));
             Grade(f).Rows.Add(Linha("2"));
+            Grade(f).Rows.Add(Linha("3"));
             Grade(f).ClearSelection();
             Grade(f).Rows[0].Selected = true;
+            Grade(f).Rows[1].Selected = true;
 
-            Assert.Single(Support.Run(() => Support.Call(f, "excluirToolStripMenuItem_Click", null, EventArgs.Empty)));
+            Assert.Equal(2, Support.Run(() => Support.Call(f, "excluirToolStripMenuItem_Click", null, EventArgs.Empty)).Count);
 
-            Assert.Equal("2", Grade(f).Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
+            Assert.Equal("3", Grade(f).Rows.Cast<DataGridViewRow>().Single().Cells[0].Value);
             Assert.Equal(string.Format("{0:C2}", 150.0), Texto(f, "txt_TotalBruto"));
         }
 
@@ -163,6 +166,11 @@ namespace ElmeDex.Tests
             Assert.Equal("99888777000166", Texto(f, "c_cnpj"));
             Assert.Equal("Cupom EXEMPLO10", Texto(f, "det_cupomDesc"));
             Assert.Equal("1 - Por conta do Destinatário (FOB)", Texto(f, "combo_frete_conta"));
+
+            // An ERP folder without the client file leaves the list as it is.
+            Properties.Settings.Default.local_sistema_erp = Support.Home;
+            Support.Call(f, "carrega_cliente_combo");
+            Assert.Equal(3, nome.Items.Count);
         }
 
         [Fact]
@@ -219,6 +227,7 @@ namespace ElmeDex.Tests
             Escreve(f, "nome_cliente", "Metalúrgica Exemplo");
             Escreve(f, "n_pedido", "41");
             Escreve(f, "Text_dataemitido", "05/03/2024");
+            Escreve(f, "textBox_infoadc", string.Concat(Enumerable.Repeat("0123456789", 6)));
             Grade(f).Rows.Add(Linha("1"));
             Grade(f).Rows.Add(Linha("2"));
             Support.Call(f, "calcula_total");
@@ -228,8 +237,21 @@ namespace ElmeDex.Tests
             string pdf = Path.Combine(Support.Home, "ORC Talvivia", "PDF", "03 - 2024", "Metalúrgica Exemplo N41.pdf");
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
             // "Total Produtos:" and "TOTAL:" both show the quote's total.
-            string pagina = Encoding.GetEncoding(1252).GetString(new PdfReader(pdf).GetPageContent(1));
+            string pagina = Encoding.GetEncoding(1252).GetString(new PdfReader(File.ReadAllBytes(pdf)).GetPageContent(1));
             Assert.Equal(2, Regex.Matches(pagina, Regex.Escape("(300,00)")).Count);
+            // Each item shows its unit price and its subtotal.
+            Assert.Equal(2, Regex.Matches(pagina, Regex.Escape("(25,00)")).Count);
+            Assert.Equal(2, Regex.Matches(pagina, Regex.Escape("(150,00)")).Count);
+            // 60 characters without a space break at 56, and the next line holds the other 4.
+            Assert.Contains("(6789)", pagina);
+
+            // Past the items that fit on the page no PDF is left behind.
+            for (int i = 3; i <= 70; i++)
+            {
+                Grade(f).Rows.Add(Linha(i.ToString()));
+            }
+            Assert.Single(Support.Run(() => Support.Call(f, "gerar_pdf1")));
+            Assert.False(File.Exists(pdf));
         }
 
         [Fact]
@@ -253,6 +275,29 @@ namespace ElmeDex.Tests
                 "\nP/2pç Chapa Aço Comp.2000 Esp.3 - sem rebarba\n*R$ 25,00 cada*\n" +
                 "\nP/1pç Perfil U 100x3000\n*R$ 30,00 cada*\n" +
                 "\n\n_*TOTAL: " + Texto(f, "txt_TotalBruto") + "*_", File.ReadAllText(Path.Combine(Support.Home, "temp orc.txt")));
+        }
+
+        [Fact]
+        public void Impressao_pela_previa_comeca_no_primeiro_item()
+        {
+            Form1 f = Support.NovoForm1();
+            Grade(f).Rows.Add(Linha("1"));
+            Grade(f).Rows.Add(Linha("2"));
+            List<int> inicios = new List<int>();
+
+            Support.Run(() => Support.Call(f, "botao_visualizar_impressao_Click", null, EventArgs.Empty), previa =>
+            {
+                PrintDocument pd = ((PrintPreviewDialog)previa).Document;
+                pd.PrintController = new PreviewPrintController();
+                pd.QueryPageSettings += (s, a) => inicios.Add(Support.Get<int>(f, "prod_atual"));
+                // The preview's rendering, then the print button.
+                pd.Print();
+                pd.Print();
+                previa.BeginInvoke(new Action(previa.Close));
+            });
+
+            Assert.True(inicios.Count >= 2);
+            Assert.All(inicios, i => Assert.Equal(0, i));
         }
 
         [Theory]
