@@ -70,17 +70,16 @@ namespace ElmeDex
 
             cb.SetFontAndSize(fonteEmpresa, 12);
             cb.SetColorFill(new iTextSharp.text.BaseColor(51, 51, 51));
-            // An alignment of 1 is Element.ALIGN_CENTER, so x is the centre of the text and not
-            // its left edge.
-            cb.ShowTextAligned(1, e_apelido.Text, 240, 817, 0);
+            // Centred text: x is the centre of the text and not its left edge.
+            cb.ShowTextAligned(Element.ALIGN_CENTER, e_apelido.Text, 240, 817, 0);
 
             cb.SetFontAndSize(padrao, 8);
-            cb.ShowTextAligned(1, e_razao_social.Text, 240, 805, 0);
-            cb.ShowTextAligned(1, e_cnpj.Text, 240, 796, 0);
-            cb.ShowTextAligned(1, e_endereco.Text + ",N°" + e_numero.Text, 240, 787, 0);
-            cb.ShowTextAligned(1, e_municipio.Text + " - " + e_estado.Text + " Cep:" + e_cep.Text, 240, 778, 0);
-            cb.ShowTextAligned(1, "Fone: " + e_fone.Text, 240, 769, 0);
-            cb.ShowTextAligned(1, e_site.Text, 240, 760, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, e_razao_social.Text, 240, 805, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, e_cnpj.Text, 240, 796, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, e_endereco.Text + ",N°" + e_numero.Text, 240, 787, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, e_municipio.Text + " - " + e_estado.Text + " Cep:" + e_cep.Text, 240, 778, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, "Fone: " + e_fone.Text, 240, 769, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, e_site.Text, 240, 760, 0);
 
             string docnacional = "Cnpj:";
             // The length is counted on the raw text, punctuation included. Anything under 12
@@ -114,27 +113,27 @@ namespace ElmeDex
             cb.ShowTextAligned(Element.ALIGN_LEFT, c_cep.Text, 306, 725, 0);
 
             // parte direita
-            cb.ShowTextAligned(1, "Orçamento", 432, 817, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, "Orçamento", 432, 817, 0);
             cb.ShowTextAligned(Element.ALIGN_LEFT, "Contato:", 274, 716, 0);
             cb.ShowTextAligned(Element.ALIGN_LEFT, c_contato.Text, 306, 716, 0);
 
             cb.ShowTextAligned(Element.ALIGN_LEFT, "N°"+n_pedido.Text, 483, 817, 0);
             cb.ShowTextAligned(Element.ALIGN_LEFT, "ENTRADA:", 413, 803, 0);
             cb.ShowTextAligned(Element.ALIGN_LEFT, Text_dataemitido.Text, 402, 794, 0);
-            cb.ShowTextAligned(1, "PREVISÃO SAÍDA", 516, 803, 0);
-            cb.ShowTextAligned(1, txt_dataSaida.Text, 516, 794, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, "PREVISÃO SAÍDA", 516, 803, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, txt_dataSaida.Text, 516, 794, 0);
 
             cb.SetFontAndSize(padrao, 6);
-            cb.ShowTextAligned(1, "Impresso em "+DateTime.Now.ToString("dd/MM/yyyy HH:mm"), 470, 783, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, "Impresso em "+DateTime.Now.ToString("dd/MM/yyyy HH:mm"), 470, 783, 0);
 
             cb.SetFontAndSize(padrao, 8);
-            if (combo_prazoentrega.Text!="") { cb.ShowTextAligned(1, "Previsão Entrega: " + combo_prazoentrega.Text, 472, 756, 0); }
+            if (combo_prazoentrega.Text!="") { cb.ShowTextAligned(Element.ALIGN_CENTER, "Previsão Entrega: " + combo_prazoentrega.Text, 472, 756, 0); }
             cb.ShowTextAligned(Element.ALIGN_LEFT, "Condições de Pagamentos:", 423, 743, 0);
             string condpagamento = combo_Tipopag.Text;
             // The first four characters of the payment type are dropped. A non-empty value shorter
             // than four characters throws ArgumentOutOfRangeException.
             if(condpagamento != "") { condpagamento=condpagamento.Substring(4); }
-            cb.ShowTextAligned(1, combo_prazopag.Text + " - " + condpagamento, 472, 732, 0);
+            cb.ShowTextAligned(Element.ALIGN_CENTER, combo_prazopag.Text + " - " + condpagamento, 472, 732, 0);
 
             cb.SetFontAndSize(bold, 8);
             cb.ShowTextAligned(Element.ALIGN_LEFT, "Cod.", 60, 701, 0);
