@@ -57,8 +57,7 @@ namespace ElmeDex
                 // The saved number is the last order issued, so the next one is proposed, e.g.
                 // "41" becomes "42". Int32.Parse throws on text that is not an integer under the
                 // current culture.
-                var cont = (Int32.Parse(Settings.Default.ultimo_num)) + 1;
-                n_pedido.Text = cont.ToString();
+                n_pedido.Text = (Int32.Parse(Settings.Default.ultimo_num) + 1).ToString();
             }
 
         }

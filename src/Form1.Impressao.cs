@@ -162,13 +162,10 @@ namespace ElmeDex
                     string ID = row.Cells[0].Value.ToString();
                     string CODIGO = row.Cells[10].Value.ToString();
                     string QUANTIDADE = row.Cells[5].Value.ToString();
-                    string UNIDADE = row.Cells[6].Value.ToString();
                     string PRECO_UNIT = row.Cells[7].Value.ToString();
                     string PERC_IPI = row.Cells[1].Value.ToString();
                     string PERC_ST = row.Cells[2].Value.ToString();
                     string PERC_ICMS = row.Cells[4].Value.ToString();
-                    string UNIDADEmedida = row.Cells[6].Value.ToString();
-                    int UNIDADEmedidaTAM = UNIDADEmedida.Length;
 
                     cb.SetFontAndSize(padrao, 7);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, ID, 65, posicaoYProduto, 0);
@@ -333,15 +330,8 @@ namespace ElmeDex
             Graphics g = e.Graphics;
             using StringFormat sf = new StringFormat();
             sf.Alignment = StringAlignment.Center;
-            using Font fonteZero = new Font("Calibri", 7f);
-            using Font fonteNormal = new Font("Calibri", 8f);
-            using Font fonteMedio = new Font("Calibri", 9f);
-            Font fonteAlta = new Font("Calibri", 11f);
             using Font fonteTituloAlta1 = new Font("Calibri", 12f, System.Drawing.FontStyle.Bold);  // cabecalho
-            using Font fontePersonalizada = new Font("Calibri", 8f, System.Drawing.FontStyle.Bold);
-            // fontePrint is the same object as fonteAlta, and the using disposes it when the page
-            // is done.
-            using (Font fontePrint = fonteAlta)
+            using (Font fontePrint = new Font("Calibri", 11f))
             {
                 // These numbers mark coordinates every 100 units along the top and left edges.
                 g.DrawString("10", fontePrint, System.Drawing.Brushes.Black, 10, 10);
@@ -476,7 +466,6 @@ namespace ElmeDex
                     // The grid needs at least 30 columns here and 32 in calcula_total. A null
                     // value in any cell read throws.
                     string nota = row.Cells[29].Value.ToString();
-                    string ed_codigo = row.Cells[1].Value.ToString();
                     string tipo = row.Cells[26].Value.ToString();
                     string tipotexto = "";
                     string medidas = row.Cells[4].Value.ToString();
@@ -589,8 +578,7 @@ namespace ElmeDex
             else
             {
                 // The new id is the last row's id plus one, not the largest id in the grid.
-                string ultimo_id = (int.Parse(dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[0].Value.ToString()) + 1).ToString();
-                return ultimo_id;
+                return (int.Parse(dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[0].Value.ToString()) + 1).ToString();
             }
         }
         public void abrirAddItem()

@@ -101,9 +101,8 @@ namespace ElmeDex
                 if (frm.imgServAtual.Text != "-")
                 {
                     ResourceManager rm = Properties.Resources.ResourceManager;
-                    string caminho = frm.imgServAtual.Text;
                     // The text is used as a resource name in the project resources.
-                    img2 = (Bitmap)rm.GetObject(caminho);
+                    img2 = (Bitmap)rm.GetObject(frm.imgServAtual.Text);
                 }
                 // Every grid image is scaled to 50x50 so the image column stays uniform.
                 img2 = new Bitmap(img2, new Size(50, 50));

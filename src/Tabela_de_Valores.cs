@@ -31,8 +31,7 @@ namespace ElmeDex
                 return "1";
             }
             
-            string id = (int.Parse(dataGridView2.Rows[(dataGridView2.Rows.Count -1)].Cells[0].Value.ToString())+1).ToString();
-            return id;
+            return (int.Parse(dataGridView2.Rows[(dataGridView2.Rows.Count -1)].Cells[0].Value.ToString())+1).ToString();
 
         }
 
@@ -266,7 +265,6 @@ namespace ElmeDex
 
             this.dataGridView2.Rows.Clear();
 
-            string str = Path.GetDirectoryName(Application.ExecutablePath);
             string srcArquivoList = local_arquivos_dados + "/ORC Talvivia/produtos.solvivel";
            
             XDocument theDocList = new XDocument();
