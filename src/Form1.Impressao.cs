@@ -160,7 +160,7 @@ namespace ElmeDex
                 if (row.Cells[0].Value != null)
                 {
                     string ID = row.Cells[0].Value.ToString();
-                    string CODIGO = row.Cells[10].Value.ToString();
+                    string UNIDADE = row.Cells[10].Value.ToString();
                     string QUANTIDADE = row.Cells[5].Value.ToString();
                     string PRECO_UNIT = row.Cells[7].Value.ToString();
                     string PERC_IPI = row.Cells[1].Value.ToString();
@@ -170,7 +170,7 @@ namespace ElmeDex
                     cb.SetFontAndSize(padrao, 7);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, ID, 65, posicaoYProduto, 0);
                     cb.SetFontAndSize(padrao, 8);
-                    cb.ShowTextAligned(Element.ALIGN_CENTER, CODIGO, 105, posicaoYProduto, 0);
+                    cb.ShowTextAligned(Element.ALIGN_CENTER, UNIDADE, 105, posicaoYProduto, 0);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, QUANTIDADE, 142, posicaoYProduto, 0);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, PRECO_UNIT, 367, posicaoYProduto, 0);
                     cb.ShowTextAligned(Element.ALIGN_CENTER, row.Cells[9].Value.ToString(), 428, posicaoYProduto, 0);

@@ -311,24 +311,24 @@ namespace ElmeDex
                 frm.frm2.numericUpDown6.Value = int.Parse(dividido[31]);
                 #endregion
                 //proteção para serviços que não foi add na versao de cima (so funciona em voltas futuras)
-                bool is_root = false;
+                bool tem_f1_a_f11 = false;
                 // A record with only 32 fields has no f1 to f11. The flag keeps indexes 32-42 from
                 // being read in that case.
                 if (dividido.Count() > 32)
                 {
-                    is_root = true;
+                    tem_f1_a_f11 = true;
                 }
-                if (is_root && dividido[32] == "True") frm.frm1.f1.Checked = true;
-                if (is_root && dividido[33] == "True") frm.frm1.f2.Checked = true;
-                if (is_root && dividido[34] == "True") frm.frm1.f3.Checked = true;
-                if (is_root && dividido[35] == "True") frm.frm1.f4.Checked = true;
-                if (is_root && dividido[36] == "True") frm.frm1.f5.Checked = true;
-                if (is_root && dividido[37] == "True") frm.frm1.f6.Checked = true;
-                if (is_root && dividido[38] == "True") frm.frm1.f7.Checked = true;
-                if (is_root && dividido[39] == "True") frm.frm1.f8.Checked = true;
-                if (is_root && dividido[40] == "True") frm.frm1.f9.Checked = true;
-                if (is_root && dividido[41] == "True") frm.frm1.f10.Checked = true;
-                if (is_root && dividido[42] == "True") frm.frm1.f11.Checked = true;
+                if (tem_f1_a_f11 && dividido[32] == "True") frm.frm1.f1.Checked = true;
+                if (tem_f1_a_f11 && dividido[33] == "True") frm.frm1.f2.Checked = true;
+                if (tem_f1_a_f11 && dividido[34] == "True") frm.frm1.f3.Checked = true;
+                if (tem_f1_a_f11 && dividido[35] == "True") frm.frm1.f4.Checked = true;
+                if (tem_f1_a_f11 && dividido[36] == "True") frm.frm1.f5.Checked = true;
+                if (tem_f1_a_f11 && dividido[37] == "True") frm.frm1.f6.Checked = true;
+                if (tem_f1_a_f11 && dividido[38] == "True") frm.frm1.f7.Checked = true;
+                if (tem_f1_a_f11 && dividido[39] == "True") frm.frm1.f8.Checked = true;
+                if (tem_f1_a_f11 && dividido[40] == "True") frm.frm1.f9.Checked = true;
+                if (tem_f1_a_f11 && dividido[41] == "True") frm.frm1.f10.Checked = true;
+                if (tem_f1_a_f11 && dividido[42] == "True") frm.frm1.f11.Checked = true;
             }
 
             if (dividido.Count() == 2)
@@ -439,8 +439,8 @@ namespace ElmeDex
             {
                 if (item.Selected)
                 {
-                    string item_name = item.Cells["CCID"].Value.ToString();
-                    DialogResult dialogResult = MessageBox.Show("Deseja realmente excluir o produto de id: " + item_name, "SolviVel", MessageBoxButtons.YesNo);
+                    string item_id = item.Cells["CCID"].Value.ToString();
+                    DialogResult dialogResult = MessageBox.Show("Deseja realmente excluir o produto de id: " + item_id, "SolviVel", MessageBoxButtons.YesNo);
                     if (dialogResult == DialogResult.Yes)
                     {
                         this.dataGridView1.Rows.RemoveAt(item.Index);

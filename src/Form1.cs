@@ -536,15 +536,15 @@ namespace ElmeDex
         /// </summary>
         private void carrega_Emitente()
         {
-            string arq_local_clients = Properties.Settings.Default.local_sistema_erp + "\\Config\\conf.domsoft";
-            XDocument clientes = new XDocument();
+            string arq_config = Properties.Settings.Default.local_sistema_erp + "\\Config\\conf.domsoft";
+            XDocument config = new XDocument();
 
-            if (File.Exists(arq_local_clients))
+            if (File.Exists(arq_config))
             {
                 try
                 {
-                    arq_local_clients = MD5Crypt.ler_Descriptografar_arq(arq_local_clients);
-                    clientes = XDocument.Parse(arq_local_clients);
+                    arq_config = MD5Crypt.ler_Descriptografar_arq(arq_config);
+                    config = XDocument.Parse(arq_config);
                 }
                 catch
                 {
@@ -556,13 +556,13 @@ namespace ElmeDex
                 return;
             }
 
-            if (clientes.Element("config").Elements("dadosEmitente").Elements() == null)
+            if (config.Element("config").Elements("dadosEmitente").Elements() == null)
             {
                 MessageBox.Show("Adicone os dados da Empresa nas configurações"); return;
             }
 
 
-            foreach (var c in clientes.Element("config").Elements("dadosEmitente").Elements())
+            foreach (var c in config.Element("config").Elements("dadosEmitente").Elements())
             {
                 if (this.e_apelido.Text == c.Attribute("xFant").Value)
                 {
@@ -602,17 +602,17 @@ namespace ElmeDex
         /// </summary>
         private void carrega_EmitenteLista()
         {
-            string arq_local_clients = Properties.Settings.Default.local_sistema_erp + "\\Config\\conf.domsoft";
+            string arq_config = Properties.Settings.Default.local_sistema_erp + "\\Config\\conf.domsoft";
             // The list is cleared first, so calling this again does not duplicate entries.
             this.e_apelido.Items.Clear();
-            XDocument clientes = new XDocument();
+            XDocument config = new XDocument();
 
-            if (File.Exists(arq_local_clients))
+            if (File.Exists(arq_config))
             {
                 try
                 {
-                    arq_local_clients = MD5Crypt.ler_Descriptografar_arq(arq_local_clients);
-                    clientes = XDocument.Parse(arq_local_clients);
+                    arq_config = MD5Crypt.ler_Descriptografar_arq(arq_config);
+                    config = XDocument.Parse(arq_config);
                 }
                 catch
                 {
@@ -625,12 +625,12 @@ namespace ElmeDex
             }
 
 
-            if(clientes.Element("config").Element("dadosEmitente") == null)
+            if(config.Element("config").Element("dadosEmitente") == null)
             {
                 return;
             }
 
-            foreach (var c in clientes.Element("config").Element("dadosEmitente").Elements())
+            foreach (var c in config.Element("config").Element("dadosEmitente").Elements())
             {
                 string xFant = c.Attribute("xFant").Value;
 
@@ -705,15 +705,15 @@ namespace ElmeDex
                 return;
             }
 
-            string arquiv = local_arquivos_dados + @"/ORC Talvivia/produtos.domsoft";
-            string arquiv3 = local_arquivos_dados + @"/ORC Talvivia/servicos.domsoft";
-            string arquiv4 = local_arquivos_dados + @"/ORC Talvivia/produtos_temp.domsoft";
+            string listMaterialLocal = local_arquivos_dados + @"/ORC Talvivia/produtos.domsoft";
+            string listServicosLocal = local_arquivos_dados + @"/ORC Talvivia/servicos.domsoft";
+            string listMaterialTemp = local_arquivos_dados + @"/ORC Talvivia/produtos_temp.domsoft";
 
-            string lt = "ftp://files.example/domains/files.example/public_html/dom_soft/app4/listMaterial.domsoft";
-            string lt2 = "ftp://files.example/domains/files.example/public_html/dom_soft/app4/listServicos.domsoft";
+            string listMaterialMt = "ftp://files.example/domains/files.example/public_html/dom_soft/app4/listMaterial.domsoft";
+            string listServicosMt = "ftp://files.example/domains/files.example/public_html/dom_soft/app4/listServicos.domsoft";
 
-            Uri u = new Uri(lt);
-            Uri u3 = new Uri(lt2);
+            Uri listMaterialUri = new Uri(listMaterialMt);
+            Uri listServicosUri = new Uri(listServicosMt);
 
             // DownloadFile needs the target folder to exist. On the first run it is created here.
             if (!Directory.Exists(local_arquivos_dados + @"/ORC Talvivia"))
@@ -729,14 +729,14 @@ namespace ElmeDex
                 webClient.Credentials = new NetworkCredential(Properties.Settings.Default.ftp_usuario, Properties.Settings.Default.ftp_senha);
                 // The material list is downloaded to a temporary file first. If the download
                 // fails, the previous produtos.domsoft stays in place.
-                webClient.DownloadFile(u, arquiv4);
+                webClient.DownloadFile(listMaterialUri, listMaterialTemp);
                 // File.Move throws when the target already exists, so the old file is deleted
                 // first. File.Delete does not throw when the file is missing, as on the first run.
-                File.Delete(arquiv);
-                File.Move(arquiv4, arquiv);
+                File.Delete(listMaterialLocal);
+                File.Move(listMaterialTemp, listMaterialLocal);
                 // Unlike the material list, the service list is written straight onto its final
                 // file.
-                webClient.DownloadFile(u3, arquiv3);
+                webClient.DownloadFile(listServicosUri, listServicosLocal);
 
                 Properties.Settings.Default.tabelaPrecosDATA = DateTime.Now;
                 Properties.Settings.Default.Save();
