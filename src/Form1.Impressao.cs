@@ -258,14 +258,13 @@ namespace ElmeDex
             int tamtext = text.Length;
             int quantidadeLetras = 56;
             int indexStart = 0;
-            int indexEndSub = quantidadeLetras;
 
             while (tamtext > quantidadeLetras)
             {
                 // The window is always 56 characters from indexStart. The loop only runs while
                 // more than 56 remain, so the Substring stays in range. The cut falls on a space
                 // at window index 51 to 55, otherwise at 56.
-                int posicaoeliminarTexto = text.Substring(indexStart, indexEndSub).IndexOf(" ", quantidadeLetras - 5);
+                int posicaoeliminarTexto = text.Substring(indexStart, quantidadeLetras).IndexOf(" ", quantidadeLetras - 5);
                 int espacoPulado = 1;
                 if (posicaoeliminarTexto <= 0)
                 {
